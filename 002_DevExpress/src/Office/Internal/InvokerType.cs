@@ -1,0 +1,12 @@
+namespace DevExpress.Office.Internal {
+	using DevExpress.Utils.Drawing;
+
+	/// <summary>
+	/// Values are implicit (0, 1, 2), so inserting a member renumbers every member after it.
+	/// </summary>
+	public enum InvokerType {
+		MouseMove,
+		Refresh,
+		Any
+	}
+}
