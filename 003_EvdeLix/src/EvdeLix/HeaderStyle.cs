@@ -19,8 +19,8 @@ namespace EvdeLix
 
 		public override TextStyle GetParentTextStyle()
 		{
-			// Header settings inherit from the header style of the schedule item's parent style.
-			return ((IStyleOwner)this).GetScheduleItem().GetParentStyle().HeaderStyle;
+			// Header settings inherit from the header style of the projection's parent style.
+			return ((IStyleOwner)this).GetProjection().GetParentStyle().HeaderStyle;
 		}
 
 		protected override string GetNotifyName()

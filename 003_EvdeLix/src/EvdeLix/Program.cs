@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace EvdeLix
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// The main entry point of the program.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FormMain());
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+
+namespace EvdeLix
+{
+    /// <summary>
+    /// An item shown on the output screen. Items form a tree; each item's text styles take their
+    /// unset settings from the same style of the parent item.
+    /// </summary>
+    public class Projection
+    {
+        private readonly List<Projection> items = new List<Projection>();
+
+        public Projection()
+        {
+            this.BodyStyle = new BodyStyle(this);
+            this.ChordStyle = new ChordStyle(this);
+            this.HeaderStyle = new HeaderStyle(this);
+            this.FooterStyle = new FooterStyle(this);
+        }
+
+        /// <summary>
+        /// Creates an item as the last child of the given parent.
+        /// </summary>
+        public Projection(Projection parent) : this()
+        {
+            this.Parent = parent;
+            parent.items.Add(this);
+        }
+
+        public BodyStyle BodyStyle { get; private set; }
+
+        public ChordStyle ChordStyle { get; private set; }
+
+        public HeaderStyle HeaderStyle { get; private set; }
+
+        public FooterStyle FooterStyle { get; private set; }
+
+        public Projection Parent { get; private set; }
+
+        public IList<Projection> Items
+        {
+            get { return this.items; }
+        }
+
+        /// <summary>
+        /// The item whose styles this item's styles inherit from, or null for a root item.
+        /// </summary>
+        public Projection GetParentStyle()
+        {
+            return this.Parent;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.IO;
+
+/// <summary>
+/// Texts of the export panel, and the folder where the program keeps its settings.
+/// </summary>
+public static class ExportPanelTranslator
+{
+    /// <summary>
+    /// The program's settings folder, ending in a directory separator. It is created when missing.
+    /// </summary>
+    public static string GetSettingsFolder()
+    {
+        string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvdeLix");
+        Directory.CreateDirectory(folder);
+        return folder + Path.DirectorySeparatorChar;
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the calendar localizer of DevExpress.XtraScheduler (DevExpress WinForms, not available here).
+// Its default wording of an id is the id's name.
+namespace DevExpress.XtraScheduler.Localization
+{
+    public enum SchedulerStringId
+    {
+        WeekView,
+        WorkWeekView,
+        FullWeekView,
+        DayView,
+        TimelineView,
+        AgendaView,
+        GanttView,
+        AppointmentCaption_New,
+        AppointmentCaption_Meeting,
+        AppointmentCaption_Occurrence,
+        AppointmentCaption_Pattern,
+        AppointmentConflicts_Caption,
+        Time_Range_Empty,
+        Time_Range_All,
+        Time_Range_Workdays,
+        Time_Range_Weekend,
+        Time_Range_WorkHours
+    }
+
+    public class SchedulerLocalizer
+    {
+        public virtual string GetLocalizedString(SchedulerStringId id)
+        {
+            return id.ToString();
+        }
+    }
+}
