@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.Spreadsheet (DevExpress.Spreadsheet.Core): the public spreadsheet enums.
+namespace DevExpress.Spreadsheet {
+	public enum DocumentFormat {
+	}
+}
