@@ -1,6 +1,4 @@
 namespace DevExpress.Office.Internal {
-	using DevExpress.Utils.Drawing;
-
 	/// <summary>
 	/// Values are implicit (0, 1, 2), so inserting a member renumbers every member after it.
 	/// </summary>

@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraSpreadsheet.Services.Implementation;
 using System.Reflection;
 using DevExpress.XtraSpreadsheet.Commands;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraSpreadsheet.Commands.Implementation;
 using DevExpress.Xpf.Spreadsheet;
 

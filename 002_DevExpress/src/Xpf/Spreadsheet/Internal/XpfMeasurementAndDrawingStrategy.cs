@@ -5,7 +5,6 @@ using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Drawing;
-using DevExpress.XtraSpreadsheet.Layout;
 using DevExpress.XtraSpreadsheet.Model;
 namespace DevExpress.Xpf.Spreadsheet.Internal {
 	public class XpfMeasurementAndDrawingStrategy : MeasurementAndDrawingStrategy {
