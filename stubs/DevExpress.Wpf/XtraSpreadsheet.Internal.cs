@@ -37,8 +37,11 @@ namespace DevExpress.XtraSpreadsheet.Internal {
 			}
 		}
 		public event EventHandler UpdateUI;
+		// This plain engine neither loads nor creates documents, so it never raises these two.
+#pragma warning disable 67
 		public event EventHandler DocumentLoaded;
 		public event EventHandler EmptyDocumentCreated;
+#pragma warning restore 67
 		/// <summary>
 		/// Called from another thread, the notification is queued through the thread sync service.
 		/// </summary>
