@@ -3,7 +3,6 @@ using DevExpress.Mvvm.Native;
 using DevExpress.Mvvm.UI.Native;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Core.Native;
-using DevExpress.Xpf.Utils.About;
 using Microsoft.Win32;
 using System;
 using System.Collections;
@@ -18,6 +17,7 @@ using System.Windows.Input;
 using System.Windows.Markup;
 using DevExpress.Xpf.WindowsUI.Automation;
 using DevExpress.Xpf.WindowsUI.Internal;
+using DevExpress.Xpf.WindowsUI.Navigation;
 using System.Windows.Media;
 
 namespace DevExpress.Xpf.WindowsUI {
@@ -954,7 +954,7 @@ namespace DevExpress.Xpf.WindowsUI {
         protected object ContainerFromItemCore(object item, bool selectableOnly) {
             if (item == null) return null;
             var res =
-                Items.ContainerFromItem(item) ??
+                (object)Items.ContainerFromItem(item) ??
                 BottomBarItems.ContainerFromItem(item);
             if (res == null) {
                 foreach (var child in Items) {

@@ -1,7 +1,6 @@
 namespace DevExpress.Xpf.WindowsUI {
     using System.Windows;
     using DevExpress.Mvvm;
-    using DevExpress.Mvvm.DataAnnotations;
     using DevExpress.Mvvm.Native;
 
     /// <summary>

@@ -5,17 +5,14 @@ namespace DevExpress.Xpf.WindowsUI {
     using System.Windows.Controls;
     using System.Windows.Media.Animation;
     using System.Windows.Threading;
-    using DevExpress.Xpf.Utils;
     using DevExpress.Mvvm.UI.Native;
     using DevExpress.Xpf.Core;
     using System.Windows.Media;
     using System.Linq.Expressions;
     using System.Windows.Controls.Primitives;
     using System.Windows.Automation.Provider;
-    using DevExpress.Xpf.Navigation;
     using DevExpress.Xpf.WindowsUI.Internal;
     using System.Windows.Markup;
-    using DevExpress.Xpf.WindowsUI.Base;
 
     /// <summary>
     /// Glyph is the XAML content property, so a child element sets the icon instead of the hidden

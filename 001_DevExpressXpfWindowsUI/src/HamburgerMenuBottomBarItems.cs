@@ -1,8 +1,6 @@
 using DevExpress.Mvvm.UI;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
-using DevExpress.Xpf.Editors.Helpers;
-using DevExpress.Xpf.WindowsUI.Base;
 using DevExpress.Xpf.WindowsUI.Internal;
 using System.ComponentModel;
 using System.Windows;

@@ -1,4 +1,3 @@
-using DevExpress.Mvvm.POCO;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Core.Native;
 using System;
@@ -7,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Automation.Peers;
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.UI.Native;
-using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.WindowsUI.ThemeKeys;
 using System.Windows.Data;
 using System.ComponentModel;
@@ -145,7 +143,7 @@ namespace DevExpress.Xpf.WindowsUI {
                 item.SetCurrentValue(HamburgerSubMenu.FlyoutHeaderProperty, HamburgerMenuLocalizer.GetString(HamburgerMenuStringId.ThemeSelectorCaption));
             }
             if(item.ReadLocalValue(HamburgerSubMenu.MoreButtonVisibilityModeProperty) == DependencyProperty.UnsetValue) {
-                item.SetCurrentValue(HamburgerSubMenu.MoreButtonVisibilityModeProperty, HamburgerSubMenuMoreButtonVisibility.Hidden);
+                item.SetCurrentValue(HamburgerSubMenu.MoreButtonVisibilityModeProperty, HamburgerSubMenuMoreButtonVisibility.Collapsed);
             }
             // The style reference is applied before ItemsSource is bound, so the style is in place
             // when the theme items arrive.

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Data;
-using DevExpress.Xpf.WindowsUI.Base;
 using DevExpress.Xpf.WindowsUI.Internal;
 using DevExpress.Mvvm.UI.Native;
 using DevExpress.Mvvm.Native;
@@ -127,7 +126,7 @@ namespace DevExpress.Xpf.WindowsUI {
         /// Navigation goes through the sub-menu's own owner; if either owner is missing, nothing
         /// happens.
         /// </summary>
-        protected override void NavigateCore() => Owner.With(x => x.Owner).Do(y => y.NavigateToItem(this));
+        protected override void NavigateCore() => Owner.With(x => x.Owner).Do(y => ((INavigationOwner)y).NavigateToItem(this));
         event EventHandler<PreviewItemClickEventArgs> previewItemClick;
         public event EventHandler<PreviewItemClickEventArgs> PreviewItemClick {
             add { previewItemClick += value; }

@@ -1,7 +1,5 @@
 using DevExpress.Mvvm.UI.Native;
 using DevExpress.Utils;
-using DevExpress.Xpf.Bars.Helpers;
-using DevExpress.Xpf.Bars.Native;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -5,13 +5,10 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
     using System.Windows.Controls.Primitives;
     using System.Windows.Media;
 
-    using DevExpress.Xpf.Utils;
     using DevExpress.Xpf.Core;
     using System;
     using DevExpress.Xpf.WindowsUI;
     using System.ComponentModel;
-    using DevExpress.Xpf.Navigation;
-    using DevExpress.Xpf.WindowsUI.Base;
 
     internal static class GlyphElementExtensions {
         internal const double DEFAULT_GLYPH_HEIGTH = 24;
@@ -36,7 +33,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
         /// Unregistering first keeps repeated calls from Loaded and OnApplyTemplate from adding
         /// duplicate handlers.
         /// </summary>
-        public static void RegisterSvgStateUpdate(ButtonBase element) {
+        public static void RegisterSvgStateUpdate(this ButtonBase element) {
             UnregisterSvgStateUpdate(element);
             if(element == null)
                 return;
@@ -44,7 +41,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
             RegisterPropertyChanged(element, ButtonBase.IsPressedProperty, svgStateDependentPropertyChangedHandler);
             RegisterPropertyChanged(element, ButtonBase.IsEnabledProperty, svgStateDependentPropertyChangedHandler);
         }
-        public static void UnregisterSvgStateUpdate(ButtonBase element) {
+        public static void UnregisterSvgStateUpdate(this ButtonBase element) {
             if(element == null)
                 return;
             RegisterPropertyChanged(element, ButtonBase.IsMouseOverProperty, svgStateDependentPropertyChangedHandler, true);

@@ -108,7 +108,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
                     else
                         item.Location = new Rect(itemOffset, SeparatorHeight, MaxItemWidth, MaxItemHeight);
                 }
-                UpdateItemState(item.Item);
+                UpdateItemState(item.Item, null);
                 arrangeDelegate(item);
             }
             return finalSize;

@@ -1,13 +1,9 @@
-using DevExpress.Data.Utils;
 using DevExpress.Mvvm.Native;
 using DevExpress.Mvvm.UI.Native;
-using DevExpress.Xpf.Controls.Primitives;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Core.Native;
 using DevExpress.Xpf.Editors.Flyout;
 using DevExpress.Xpf.Editors.Flyout.Native;
-using DevExpress.Xpf.Editors.Popups;
-using DevExpress.Xpf.Utils;
 using System;
 using System.Linq;
 using System.Windows;

@@ -38,7 +38,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
 			ICollectionSplitter splitter = GetSplitter(obj);
 			splitter.Do(x => x.OnCollectionIndexChanged(obj, (int)e.NewValue, (int)e.OldValue));
 		}
-		public static void UpdateCollectionIndex(DependencyObject item) {
+		public static void UpdateCollectionIndex(this DependencyObject item) {
 			ICollectionSplitter splitter = GetSplitter(item);
 			if(splitter == null) return;
 			int actualIndex = splitter.CalculateActualItemCollectionIndex(item);
@@ -80,7 +80,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
 		}
 		[IgnoreDependencyPropertiesConsistencyChecker]
 		readonly static DependencyProperty ContainerItemProperty = DependencyProperty.RegisterAttached("ContainerItem", typeof(System.WeakReference), typeof(SplitCollectionItemExtensions), new PropertyMetadata(null));
-		internal static void SetContainerItem(object container, object item) { container.SetWeakRefObject<object>(ContainerItemProperty, item); }
-		internal static object GetContainerItem(object container) { return container.GetWeakRefObject<object>(ContainerItemProperty); }
+		internal static void SetContainerItem(this object container, object item) { container.SetWeakRefObject(ContainerItemProperty, item); }
+		internal static object GetContainerItem(this object container) { return container.GetWeakRefObject<object>(ContainerItemProperty); }
 	}
 }

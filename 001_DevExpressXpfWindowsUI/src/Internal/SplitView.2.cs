@@ -3,16 +3,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Automation.Peers;
 using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Editors;
 using System.Windows.Data;
-using DevExpress.Xpf.Printing;
 using DevExpress.Xpf.Core.Native;
 using Screen = System.Windows.Forms.Screen;
-using DevExpress.Xpf.WindowsUI.Base;
-using DevExpress.Xpf.Utils;
-using DevExpress.Xpf.Core.Primitives;
-using DevExpress.Xpf.Core.HandleDecorator;
 using DevExpress.Mvvm.UI;
 using DevExpress.Mvvm.UI.Interactivity;
 using DevExpress.Mvvm;
@@ -86,26 +80,26 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
 		public static HamburgerMenuItemState GetMenuItemState(DependencyObject obj) {
 			return (HamburgerMenuItemState)obj.GetValue(MenuItemStateProperty);
 		}
-		internal static void SetMenuItemState(DependencyObject obj, HamburgerMenuItemState state) {
+		internal static void SetMenuItemState(this DependencyObject obj, HamburgerMenuItemState state) {
 			obj.SetValue(MenuItemStatePropertyKey, state);
 		}
 		public static UIElement GetItemContainer(object obj) {
 			return GetWeakRefObject<UIElement>(obj, ItemContainerInternalProperty);
 		}
-		internal static void SetItemContainer(object container, object item) {
+		internal static void SetItemContainer(this object container, object item) {
 			SetWeakRefObject(container, ItemContainerInternalProperty, item);
 		}
-		internal static void SetOwner(object container, object item) {
+		internal static void SetOwner(this object container, object item) {
 			SetWeakRefObject(container, OwnerInternalProperty, item);
 		}
-		internal static TOwner GetOwner<TOwner>(object container) where TOwner : class {
+		internal static TOwner GetOwner<TOwner>(this object container) where TOwner : class {
 			return GetWeakRefObject<TOwner>(container, OwnerInternalProperty);
 		}
 		/// <summary>
 		/// Returns null when the target is not a DependencyObject, when nothing is stored, when the
 		/// object has been collected, or when it is not a TItem.
 		/// </summary>
-		internal static TItem GetWeakRefObject<TItem>(object target, DependencyProperty property) where TItem : class {
+		internal static TItem GetWeakRefObject<TItem>(this object target, DependencyProperty property) where TItem : class {
 			var item = target as DependencyObject;
 			if (item == null)
 				return default(TItem);
@@ -116,7 +110,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
 		/// Targets that are not a DependencyObject are ignored. A null value clears the property
 		/// instead of storing a reference.
 		/// </summary>
-		internal static void SetWeakRefObject(object target, DependencyProperty property, object value) {
+		internal static void SetWeakRefObject(this object target, DependencyProperty property, object value) {
 			var item = target as DependencyObject;
 			if (item == null)
 				return;
