@@ -89,8 +89,9 @@ namespace DevExpress.Xpf.WindowsUI {
 
         protected override System.Windows.Automation.Peers.AutomationPeer OnCreateAutomationPeer() { return new HamburgerMenuHyperlinkButtonAutomationPeer(this); }
         protected override void OnClick() {
-            // With no address the click does nothing but the optional collapse; a null NavigateUri
-            // is a valid state.
+            // Click and Command run first. With no address the click does nothing more than the
+            // optional collapse; a null NavigateUri is a valid state.
+            base.OnClick();
             if(NavigateUri != null) {
                 CancelEventArgs args = new CancelEventArgs();
                 // Handlers run in subscription order on the same args, so a later handler can see

@@ -63,7 +63,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
             NavigatingLocker.Lock();
             var result = NavigateCore(navigationInfo, parentViewModel);
             if(result == NavigationResult.Failed)
-                NavigatingLocker.Lock();
+                NavigatingLocker.Unlock();
             return result;
         }
         public abstract bool CanGoBack { get; }
@@ -195,7 +195,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
         public override bool CanGoForward { get { return NavigationObject.CanGoForward; } }
         public ServiceNavigationTarget(INavigationService service) : base(service) { }
         public override NavigationResult NavigateCore(ISupportNavigationTarget navigationInfo, object parentViewModel) {
-            // Failed here makes Navigate leave the lock taken.
+            // Failed here makes Navigate release the lock it took.
             if(!NavigationObject.CanNavigate)
                 return NavigationResult.Failed;
             if(navigationInfo.ClearNavigationHistory)

@@ -55,7 +55,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
             RootMouseUpHandler = new WeakEventHandler<HamburgerSubMenuFlyoutControl, MouseButtonEventArgs, MouseButtonEventHandler>(
                 this,
                 (flyout, sender, args) => flyout.RootMouseUp(sender, args),
-                (h, sender) => (sender as Window).RemoveHandler(MouseDownEvent, h.Handler),
+                (h, sender) => (sender as Window).RemoveHandler(MouseUpEvent, h.Handler),
                 h => h.OnEvent);
         }
         /// <summary>
@@ -168,7 +168,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
         }
         public override System.Windows.Media.Animation.Storyboard GetCloseAnimation(FlyoutBase flyout) {
             Duration duration = flyout.AnimationDuration;
-            if (duration.TimeSpan.Milliseconds > 120)
+            if (duration.TimeSpan.TotalMilliseconds > 120)
                 duration = new Duration(TimeSpan.FromMilliseconds(120));
             var storyboard = new Storyboard();
             var animation = new DoubleAnimation() {

@@ -72,11 +72,10 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
                     // An index outside the current children, including -1 for an unknown position,
                     // appends at the end.
                     bool canInsert = index < Children.Count && index > -1;
-                    // Every new item is inserted at the same index, so a multi-item add lands in
-                    // reverse order.
+                    // The new items are inserted one after another from that index, in their order.
                     foreach(TItem item in args.NewItems) {
                         if(canInsert)
-                            InsertChild(index, item);
+                            InsertChild(index++, item);
                         else
                             InsertChild(Children.Count, item);
                     }

@@ -159,14 +159,13 @@ namespace DevExpress.Xpf.WindowsUI.Internal
 		private NotifyCollectionChangedEventArgs lastArgs;
 		private int changesCount;
 		/// <summary>
-		/// Always returns false, so RaiseCollectionChanged never buffers and lockCount only affects
-		/// EndUpdate.
+		/// True between BeginUpdate and the matching EndUpdate, while RaiseCollectionChanged buffers.
 		/// </summary>
 		public bool IsLockUpdate
 		{
 			get
 			{
-				return false;
+				return this.lockCount > 0;
 			}
 		}
 		public void BeginUpdate()
