@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Xpf.Core.Native (DevExpress.Xpf.Core): the tree walks the spreadsheet library
-// calls.
+// and the WindowsUI library (001) call.
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media;
@@ -34,6 +34,18 @@ namespace DevExpress.Xpf.Core.Native {
 					return result;
 			}
 			return null;
+		}
+		/// <summary>
+		/// The outermost framework element among the element and its visual parents.
+		/// </summary>
+		public static FrameworkElement GetTopLevelVisual(DependencyObject element) {
+			FrameworkElement result = element as FrameworkElement;
+			for (DependencyObject current = element; current is Visual; ) {
+				current = VisualTreeHelper.GetParent(current);
+				if (current is FrameworkElement)
+					result = (FrameworkElement)current;
+			}
+			return result;
 		}
 		/// <summary>
 		/// The visual parent, or the logical parent where there is no visual one.
