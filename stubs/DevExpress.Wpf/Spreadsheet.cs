@@ -2,4 +2,9 @@
 namespace DevExpress.Spreadsheet {
 	public enum DocumentFormat {
 	}
+	public enum DataValidationErrorStyle {
+		Stop,
+		Warning,
+		Information
+	}
 }

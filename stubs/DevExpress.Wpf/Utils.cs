@@ -1,5 +1,6 @@
-// Stand-in for DevExpress.Utils (DevExpress.Data): argument guard, option change notification and the
-// enumerator that chains two enumerators, as the spreadsheet library calls them.
+// Stand-in for DevExpress.Utils (DevExpress.Data): argument guard, option change notification, the
+// enumerator that chains two enumerators, color tests and the value converter, as the spreadsheet library
+// calls them.
 using System;
 using System.Collections;
 
@@ -51,6 +52,33 @@ namespace DevExpress.Utils {
 			if (second != null)
 				second.Reset();
 			current = first ?? second;
+		}
+	}
+	public static class DXColor {
+		public static System.Drawing.Color Black { get { return System.Drawing.Color.Black; } }
+		public static bool IsTransparentOrEmpty(System.Drawing.Color color) {
+			return color.IsEmpty || color.A == 0;
+		}
+	}
+}
+namespace DevExpress.Utils.Serializing.Helpers {
+	/// <summary>
+	/// Converts a value to and from its invariant text form, as the value's own type converter does.
+	/// </summary>
+	public class ObjectConverter : System.ComponentModel.TypeConverter {
+		public override bool CanConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Type destinationType) {
+			return destinationType == typeof(string) || base.CanConvertTo(context, destinationType);
+		}
+		public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, System.Type destinationType) {
+			if (destinationType == typeof(string) && value != null)
+				return System.ComponentModel.TypeDescriptor.GetConverter(value).ConvertToInvariantString(value);
+			return base.ConvertTo(context, culture, value, destinationType);
+		}
+		public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Type sourceType) {
+			return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+		}
+		public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value) {
+			return value is string ? value : base.ConvertFrom(context, culture, value);
 		}
 	}
 }

@@ -4,11 +4,12 @@
 using System;
 using System.Threading;
 using DevExpress.Office.Services.Implementation;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraSpreadsheet.Drawing;
 using DevExpress.XtraSpreadsheet.Model;
 
 namespace DevExpress.XtraSpreadsheet.Internal {
-	public class InnerSpreadsheetControl {
+	public class InnerSpreadsheetControl : IPrintable {
 		readonly ISpreadsheetControl owner;
 		readonly DocumentModel documentModel = new DocumentModel();
 		readonly int uiThreadId = Thread.CurrentThread.ManagedThreadId;

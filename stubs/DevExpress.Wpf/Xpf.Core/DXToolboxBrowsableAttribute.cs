@@ -4,5 +4,12 @@ using System;
 namespace DevExpress.Xpf.Core {
     [AttributeUsage(AttributeTargets.Class)]
     public class DXToolboxBrowsableAttribute : Attribute {
+        public DXToolboxBrowsableAttribute()
+            : this(true) {
+        }
+        public DXToolboxBrowsableAttribute(bool browsable) {
+            Browsable = browsable;
+        }
+        public bool Browsable { get; private set; }
     }
 }

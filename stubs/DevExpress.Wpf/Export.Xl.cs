@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.Export.Xl (DevExpress.Data): border line styles.
+namespace DevExpress.Export.Xl {
+	public enum XlBorderLineStyle {
+		None
+	}
+}
