@@ -1,5 +1,6 @@
 using System.Windows.Automation.Peers;
 using DevExpress.Xpf.Spreadsheet.Internal;
+using DevExpress.Xpf.Spreadsheet.Localization;
 namespace DevExpress.Xpf.Spreadsheet.Automation {
 	/// <summary>
 	/// Exposes the sheet tab selector to accessibility tools. Its name and help text come from the

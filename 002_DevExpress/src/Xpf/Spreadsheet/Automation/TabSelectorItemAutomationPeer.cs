@@ -1,5 +1,6 @@
 using System.Windows.Automation.Peers;
 using DevExpress.Xpf.Spreadsheet.Internal;
+using DevExpress.Xpf.Spreadsheet.Localization;
 namespace DevExpress.Xpf.Spreadsheet.Automation {
 	public class TabSelectorItemAutomationPeer : FrameworkElementAutomationPeer {
 		public TabSelectorItemAutomationPeer(TabSelectorItem owner) : base(owner) { }

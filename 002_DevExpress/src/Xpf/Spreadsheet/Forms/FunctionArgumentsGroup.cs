@@ -62,14 +62,17 @@ namespace DevExpress.Xpf.Spreadsheet.Forms {
 		void AddLayoutItems(IEnumerable collection) {
 			foreach(FunctionArgumentViewModel argument in collection) {
 				// Every argument is watched, hidden or not, so a later IsVisible change can still
-				// add or show its row.
+				// add or show its row. With a fixed argument list a hidden argument gets a collapsed
+				// row, which is shown when the argument becomes visible.
 				argument.PropertyChanged += OnArgumentVisibilityChanged;
-				if(argument.IsVisible)
+				if(argument.IsVisible || !UnlimitedArguments)
 					AddLayoutItem(argument);
 			}
 		}
 		void AddLayoutItem(FunctionArgumentViewModel argumentView) {
 			LayoutControlItem itemControl = CreateLayoutItem(argumentView);
+			if(!argumentView.IsVisible)
+				itemControl.Visibility = Visibility.Collapsed;
 			Items.Add(itemControl);
 			ReferenceEdit edit = GetReferenceEditor(itemControl);
 			// Argument editors must not switch the active sheet while a reference is picked.

@@ -33,9 +33,7 @@ namespace DevExpress.Xpf.Spreadsheet.Internal {
 		protected override void OnPreviewKeyDown(KeyEventArgs e) {
 			IInputElement element = FocusManager.GetFocusedElement(this);
 			this.activeReferenceEdit = GetReferenceEdit(element as FrameworkElement);
-			if(activeReferenceEdit == null)
-				return;
-			this.holdDialogOpen = activeReferenceEdit.Controller.IsCollapsed;
+			this.holdDialogOpen = activeReferenceEdit != null && activeReferenceEdit.Controller.IsCollapsed;
 		}
 		ReferenceEdit GetReferenceEdit(FrameworkElement element) {
 			foreach(DependencyObject obj in element.VisualParents(false)) {

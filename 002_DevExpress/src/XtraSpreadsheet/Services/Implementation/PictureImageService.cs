@@ -1,7 +1,6 @@
 using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraSpreadsheet.Services;
 using System.Drawing;
-using DevExpress.XtraSpreadsheet.Model.Metafile.Implementation;
 using System.Windows.Media;
 using System.Windows;
 using DevExpress.Office.Utils;
