@@ -35,8 +35,8 @@ namespace DevExpress.Xpf.Spreadsheet {
 		public event EventHandler CanExecuteChanged;
 		public event PropertyChangedEventHandler PropertyChanged;
 		/// <summary>
-		/// While a can-run check is in progress the command raises no CanExecuteChanged, so the
-		/// state the check writes does not start another check.
+		/// While a can-run check or a state update is in progress the command raises no
+		/// CanExecuteChanged, so the state it writes does not start another check.
 		/// </summary>
 		protected void IncCanExecuteCount() {
 			canExecuteCount++;
@@ -64,7 +64,6 @@ namespace DevExpress.Xpf.Spreadsheet {
 				BarItem item = parameter as BarItem;
 				ICommandUIState uiState = item != null ? new SpreadsheetBarItemCommandUIState(item) : command.CreateDefaultCommandUIState();
 				command.UpdateUIState(uiState);
-				IsVisible = uiState.Visible;
 				return uiState.Enabled;
 			}
 			finally {
