@@ -7,6 +7,14 @@ using System.IO;
 public static class ExportPanelTranslator
 {
     /// <summary>
+    /// Translates the export panel's texts again. The export panel is not part of this source, so
+    /// there are no texts to set here.
+    /// </summary>
+    public static void a()
+    {
+    }
+
+    /// <summary>
     /// The program's settings folder, ending in a directory separator. It is created when missing.
     /// </summary>
     public static string GetSettingsFolder()

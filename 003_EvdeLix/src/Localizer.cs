@@ -2,6 +2,11 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraLayout;
 
 /// <summary>
 /// Gives the user interface its texts in the language chosen in the settings. The language data
@@ -10,6 +15,12 @@ using System.Threading;
 /// </summary>
 public static class Localizer
 {
+    /// <summary>
+    /// Translates a window again; registered windows are called whenever the language is loaded.
+    /// </summary>
+    public delegate void LocalizerCallback();
+
+    private static readonly List<LocalizerCallback> callbacks = new List<LocalizerCallback>();
     private static Dictionary<string, string> texts;
 
     /// <summary>
@@ -24,6 +35,69 @@ public static class Localizer
     }
 
     /// <summary>
+    /// Gives a bar item the caption of the given id, or leaves the one it has.
+    /// </summary>
+    public static void a(int id, BarItem item)
+    {
+        item.Caption = a(id, item.Caption);
+    }
+
+    /// <summary>
+    /// Gives a layout item the text of the given id, or leaves the one it has.
+    /// </summary>
+    public static void a(int id, BaseLayoutItem item)
+    {
+        item.Text = a(id, item.Text);
+    }
+
+    /// <summary>
+    /// Gives a control, such as a picture edit, the text of the given id, or leaves the one it has.
+    /// </summary>
+    public static void a(int id, Control control)
+    {
+        control.Text = a(id, control.Text);
+    }
+
+    /// <summary>
+    /// Gives the application menu the caption of the given id, or leaves the one it has.
+    /// </summary>
+    public static void a(int id, ApplicationMenu menu)
+    {
+        menu.Caption = a(id, menu.Caption);
+    }
+
+    /// <summary>
+    /// Fills a supertip with the texts of the given ids: the first is its title, the others its
+    /// content lines. Where an id has no text, the matching given text is used.
+    /// </summary>
+    public static void a(SuperToolTip superTip, int[] ids, string[] texts)
+    {
+        superTip.Items.Clear();
+        for (int i = 0; i < ids.Length; i++)
+        {
+            ToolTipItem item = i == 0 ? new ToolTipTitleItem() : new ToolTipItem();
+            item.Text = a(ids[i], texts[i]);
+            superTip.Items.Add(item);
+        }
+    }
+
+    /// <summary>
+    /// Gives a window the title of the given id, or leaves the one it has.
+    /// </summary>
+    public static void TranslateForm(int id, Form form)
+    {
+        form.Text = a(id, form.Text);
+    }
+
+    /// <summary>
+    /// Calls the given callback each time the language is loaded, until its window is disposed.
+    /// </summary>
+    public static void AddCallback(LocalizerCallback callback)
+    {
+        callbacks.Add(callback);
+    }
+
+    /// <summary>
     /// The culture chosen in the settings, or the current user interface culture when none is.
     /// </summary>
     internal static CultureInfo GetCulture()
@@ -33,9 +107,19 @@ public static class Localizer
     }
 
     /// <summary>
-    /// Reads the language data of the chosen culture again.
+    /// Reads the language data of the chosen culture again, makes that culture the user interface
+    /// culture and lets every registered window translate itself.
     /// </summary>
     internal static void Load()
+    {
+        Read();
+        Thread.CurrentThread.CurrentUICulture = GetCulture();
+        callbacks.RemoveAll(callback => callback.Target is Control && ((Control)callback.Target).IsDisposed);
+        foreach (LocalizerCallback callback in callbacks.ToArray())
+            callback();
+    }
+
+    private static void Read()
     {
         string folder = Path.Combine(Path.GetDirectoryName(typeof(Localizer).Assembly.Location), "Languages");
         texts = KeyValueFile.Read(Path.Combine(folder, GetCulture().Name + ".txt"));
@@ -44,7 +128,7 @@ public static class Localizer
     private static Dictionary<string, string> GetTexts()
     {
         if (texts == null)
-            Load();
+            Read();
         return texts;
     }
 }

@@ -13,6 +13,8 @@ namespace EvdeLix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The language chosen in the settings, and its culture, are in place before any window.
+            Localizer.Load();
             Application.Run(new FormMain());
         }
     }

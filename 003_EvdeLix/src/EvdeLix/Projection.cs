@@ -43,6 +43,14 @@ namespace EvdeLix
         }
 
         /// <summary>
+        /// Translates the texts that items show by themselves. No such text is part of this source,
+        /// so there is none to set here.
+        /// </summary>
+        public static void Translate()
+        {
+        }
+
+        /// <summary>
         /// The item whose styles this item's styles inherit from, or null for a root item.
         /// </summary>
         public Projection GetParentStyle()

@@ -1,13 +1,11 @@
 using System.ComponentModel;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using DirectShowLib;
 using taglib_sharp = TagLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using System.Threading;
-using DevExpress.Skins;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraScheduler;
 using System.Globalization;
@@ -311,7 +309,7 @@ namespace EvdeLix
             barButtonItemPowerPointStyle.Caption = Localizer.a(1005318, barButtonItemPowerPointStyle.Caption);
             barButtonItemOpenPowerPoint.Caption = LabelPowerPoint;
             barButtonItemWordStyle.Caption = Localizer.a(1005320, barButtonItemWordStyle.Caption);
-            barButtonItemAudioStyle.Caption = LabelVideo;
+            barButtonItemAudioStyle.Caption = LabelAudio;
             barButtonItemPdfStyle.Caption = Localizer.a(1005322, barButtonItemPdfStyle.Caption);
             LabelCCLISongSelect = Localizer.a(1005323, StringResources.a(331777742));
             barButtonItemSlideWidth.Caption = Localizer.a(1005326, barButtonItemSlideWidth.Caption);

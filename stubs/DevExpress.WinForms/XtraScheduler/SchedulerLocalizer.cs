@@ -1,5 +1,5 @@
 // Stand-in for the calendar localizer of DevExpress.XtraScheduler (DevExpress WinForms, not available here).
-// Its default wording of an id is the id's name.
+// Its default wording of an id is the id's name; the active localizer gives the calendar its labels.
 namespace DevExpress.XtraScheduler.Localization
 {
     public enum SchedulerStringId
@@ -25,6 +25,11 @@ namespace DevExpress.XtraScheduler.Localization
 
     public class SchedulerLocalizer
     {
+        /// <summary>
+        /// The localizer that the calendar asks for its labels.
+        /// </summary>
+        public static SchedulerLocalizer Active { get; set; } = new SchedulerLocalizer();
+
         public virtual string GetLocalizedString(SchedulerStringId id)
         {
             return id.ToString();
