@@ -3,6 +3,7 @@ using System.Linq;
 using DevExpress.XtraScheduler.Localization;
 using Xunit;
 
+[Collection("Settings")]
 public class CalendarLabelTests
 {
     [Fact]
