@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors.Repository
         /// </summary>
         internal Control OwnerEdit;
 
+        public string Name { get; set; }
+
         public bool AutoHeight { get; set; } = true;
 
         public void BeginInit()

@@ -99,7 +99,14 @@ namespace DevExpress.XtraLayout
 
         public ContentAlignment ControlAlignment { get; set; }
 
+        public LayoutItemImageOptions ImageOptions { get; } = new LayoutItemImageOptions();
+
         public bool TrimClientAreaToControl { get; set; }
+    }
+
+    public class LayoutItemImageOptions
+    {
+        public Image Image { get; set; }
     }
 
     public class LayoutControlGroup : BaseLayoutItem
