@@ -26,8 +26,6 @@ namespace DevExpress.XtraBars.Ribbon
             this.Controls.Add(this.applicationButton);
         }
 
-        public List<BarItem> Items { get; } = new List<BarItem>();
-
         public List<RibbonPage> Pages { get; } = new List<RibbonPage>();
 
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
