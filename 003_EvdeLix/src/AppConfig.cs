@@ -60,7 +60,7 @@ public sealed class AppConfig
 
     public string StageViewFont { get; set; } = "Arial";
 
-    public decimal StageViewFontSize { get; set; } = 24;
+    public decimal StageViewFontSize { get; set; } = 8.25m;
 
     /// <summary>
     /// Text colour of the stage view.

@@ -54,13 +54,15 @@ public sealed class StageViewForm : DevExpress.XtraEditors.XtraForm, IStageView
   /// </summary>
   private void OnFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
   {
+    // When the owner closes, this form closes with it and the toggle is left as it is; a cancel here
+    // would keep the owner from closing.
+    if (e.CloseReason == System.Windows.Forms.CloseReason.FormOwnerClosing)
+      return;
     this.Hide();
     // Cancelling keeps the form alive so it can be shown again.
     e.Cancel = true;
-    // When the owner closes, the toggle is left as it is; any other close unchecks it to match the
-    // hidden window.
-    if (e.CloseReason != System.Windows.Forms.CloseReason.FormOwnerClosing)
-      this.mf.barCheckItemShowStageView.Checked = false;
+    // Any other close unchecks the toggle to match the hidden window.
+    this.mf.barCheckItemShowStageView.Checked = false;
   }
 
   /// <summary>

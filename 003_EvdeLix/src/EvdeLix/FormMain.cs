@@ -249,6 +249,13 @@ namespace EvdeLix
         private readonly PanelTranslator secondPanelTranslator = new PanelTranslator();
         private readonly PanelTranslator thirdPanelTranslator = new PanelTranslator();
 
+        /// <summary>
+        /// The one stage view of this window, shown and hidden by barCheckItemShowStageView.
+        /// </summary>
+        private readonly StageViewForm stageView;
+        private Projection selectedProjection;
+        private Projection liveProjection;
+
         public FormMain()
         {
             InitializeComponent();
@@ -257,6 +264,40 @@ namespace EvdeLix
             // Translates the window again whenever the interface language changes.
             Localizer.AddCallback(new Localizer.LocalizerCallback(Translate));
             Translate();
+            stageView = new StageViewForm(this);
+            AddOwnedForm(stageView);
+            barCheckItemShowStageView.CheckedChanged += barCheckItemShowStageView_CheckedChanged;
+        }
+
+        /// <summary>
+        /// The item selected in this window; the stage view follows it.
+        /// </summary>
+        internal Projection SelectedProjection
+        {
+            get { return selectedProjection; }
+            set
+            {
+                selectedProjection = value;
+                stageView.UpdateLabels();
+            }
+        }
+
+        /// <summary>
+        /// The item this window's output shows now; the stage view follows it.
+        /// </summary>
+        internal Projection LiveProjection
+        {
+            get { return liveProjection; }
+            set
+            {
+                liveProjection = value;
+                stageView.UpdateLabels();
+            }
+        }
+
+        private void barCheckItemShowStageView_CheckedChanged(object sender, System.EventArgs e)
+        {
+            stageView.Visible = barCheckItemShowStageView.Checked;
         }
 
         /// <summary>

@@ -37,6 +37,26 @@ namespace EvdeLix
 
         public Projection Parent { get; private set; }
 
+        /// <summary>
+        /// The text the item shows.
+        /// </summary>
+        public string DisplayText { get; set; }
+
+        /// <summary>
+        /// The heading and the closing line the stage view shows with the item.
+        /// </summary>
+        public string StageViewHeader { get; set; }
+
+        public string StageViewFooter { get; set; }
+
+        /// <summary>
+        /// The item's position among its parent's items; 0 for a root item.
+        /// </summary>
+        public int Rank
+        {
+            get { return this.Parent == null ? 0 : this.Parent.items.IndexOf(this); }
+        }
+
         public IList<Projection> Items
         {
             get { return this.items; }
@@ -48,6 +68,14 @@ namespace EvdeLix
         /// </summary>
         public static void Translate()
         {
+        }
+
+        /// <summary>
+        /// The item the given window's output shows now, or null when it shows none.
+        /// </summary>
+        public Projection GetLiveProjection(FormMain form)
+        {
+            return form.LiveProjection;
         }
 
         /// <summary>

@@ -71,10 +71,20 @@ namespace DevExpress.XtraBars
     {
         private bool isChecked;
 
+        public event EventHandler CheckedChanged;
+
         public bool Checked
         {
             get { return this.isChecked; }
-            set { this.isChecked = value; this.OnChanged(); }
+            set
+            {
+                if (this.isChecked == value)
+                    return;
+                this.isChecked = value;
+                this.OnChanged();
+                if (this.CheckedChanged != null)
+                    this.CheckedChanged(this, EventArgs.Empty);
+            }
         }
     }
 
