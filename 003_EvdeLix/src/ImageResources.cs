@@ -4446,4 +4446,194 @@ internal sealed class ImageResources {
         object obj = GetResourceManager().GetObject(StringResources.a(331654127), resourceCulture);
         return ((global::System.Drawing.Bitmap)(obj));
     }
+
+    internal static global::System.Drawing.Bitmap Folder_openHS() {
+        object obj = GetResourceManager().GetObject("Folder_openHS", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap MediaLibrary_DocumentsMedia() {
+        object obj = GetResourceManager().GetObject("MediaLibrary_DocumentsMedia", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap MediaPreview_Image() {
+        object obj = GetResourceManager().GetObject("MediaPreview_Image", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap OnlineUpdate_StartDownload() {
+        object obj = GetResourceManager().GetObject("OnlineUpdate_StartDownload", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap PA_Browse() {
+        object obj = GetResourceManager().GetObject("PA_Browse", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap Search_Information() {
+        object obj = GetResourceManager().GetObject("Search_Information", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap SetupWizard_Image() {
+        object obj = GetResourceManager().GetObject("SetupWizard_Image", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap SetupWizard_TitleImage() {
+        object obj = GetResourceManager().GetObject("SetupWizard_TitleImage", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap SmartArtChangeColorsPositionAfter() {
+        object obj = GetResourceManager().GetObject("SmartArtChangeColorsPositionAfter", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap SpacingOrganizeSlides_Title() {
+        object obj = GetResourceManager().GetObject("SpacingOrganizeSlides_Title", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap VideoTypes_Farsi() {
+        object obj = GetResourceManager().GetObject("VideoTypes_Farsi", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap Vimeo_Image() {
+        object obj = GetResourceManager().GetObject("Vimeo_Image", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap Virtual_Disk_32_1339() {
+        object obj = GetResourceManager().GetObject("Virtual_Disk_32_1339", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap _1() {
+        object obj = GetResourceManager().GetObject("_1", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap _100_pct_transparent_black_square() {
+        object obj = GetResourceManager().GetObject("_100_pct_transparent_black_square", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap _36_nav_globe_dull() {
+        object obj = GetResourceManager().GetObject("_36_nav_globe_dull", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap _511213_V() {
+        object obj = GetResourceManager().GetObject("_511213_V", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap _56762_large() {
+        object obj = GetResourceManager().GetObject("_56762_large", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap _5_17_15_100_pct_transparent_black_square_jpg() {
+        object obj = GetResourceManager().GetObject("_5_17_15_100_pct_transparent_black_square_jpg", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap _89200253() {
+        object obj = GetResourceManager().GetObject("_89200253", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap check_32x32() {
+        object obj = GetResourceManager().GetObject("check_32x32", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap decline_32x32() {
+        object obj = GetResourceManager().GetObject("decline_32x32", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap haso170u_dvd() {
+        object obj = GetResourceManager().GetObject("haso170u_dvd", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap imgEarth() {
+        object obj = GetResourceManager().GetObject("imgEarth", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap log_error_32() {
+        object obj = GetResourceManager().GetObject("log_error_32", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap log_information_32() {
+        object obj = GetResourceManager().GetObject("log_information_32", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap mediaPolicyIcon() {
+        object obj = GetResourceManager().GetObject("mediaPolicyIcon", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap pp_YouTubeLogo() {
+        object obj = GetResourceManager().GetObject("pp_YouTubeLogo", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap pp_audioFile() {
+        object obj = GetResourceManager().GetObject("pp_audioFile", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap pp_loadingFile() {
+        object obj = GetResourceManager().GetObject("pp_loadingFile", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap pp_loopFile() {
+        object obj = GetResourceManager().GetObject("pp_loopFile", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap pp_slide() {
+        object obj = GetResourceManager().GetObject("pp_slide", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap pp_videoFile() {
+        object obj = GetResourceManager().GetObject("pp_videoFile", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap self_wing_sys() {
+        object obj = GetResourceManager().GetObject("self_wing_sys", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap system_search_32() {
+        object obj = GetResourceManager().GetObject("system_search_32", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap table_refresh_32() {
+        object obj = GetResourceManager().GetObject("table_refresh_32", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap vimeo() {
+        object obj = GetResourceManager().GetObject("vimeo", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
+
+    internal static global::System.Drawing.Bitmap youtube() {
+        object obj = GetResourceManager().GetObject("youtube", resourceCulture);
+        return ((global::System.Drawing.Bitmap)(obj));
+    }
 }
