@@ -75,9 +75,10 @@ namespace DevExpress.XtraTreeList
             base.OnDrawNode(e);
             var node = e.Node as TreeListNode;
             TreeListColumn column = this.Columns.Count > 0 ? this.Columns[0] : null;
-            if (this.NodeCellStyle != null)
-                this.NodeCellStyle(this, new GetCustomNodeCellStyleEventArgs(node, column));
+            // The style that the style handler sets is handed on to the drawing handler.
             var draw = new CustomDrawNodeCellEventArgs(node, column, e.Graphics, e.Bounds) { CellText = e.Node.Text };
+            if (this.NodeCellStyle != null)
+                this.NodeCellStyle(this, draw);
             if (this.CustomDrawNodeCell != null)
                 this.CustomDrawNodeCell(this, draw);
             e.DrawDefault = !draw.Handled;
