@@ -1040,7 +1040,14 @@ namespace DevExpress.Xpf.WindowsUI {
         #region Events
         public event EventHandler<HamburgerMenuSelectedItemChangedEventArgs> SelectedItemChanged { add { this.AddHandler(SelectedItemChangedEvent, value); } remove { this.RemoveHandler(SelectedItemChangedEvent, value); } }
         public event EventHandler<HamburgerMenuViewStateChangedEventArgs> ViewStateChanged { add { this.AddHandler(ViewStateChangedEvent, value); } remove { this.RemoveHandler(ViewStateChangedEvent, value); } }
+        /// <summary>
+        /// An open sub-menu flyout is placed again beside the pane, or closed when the menu can no longer show it.
+        /// </summary>
         protected void RaiseViewStateChanged(HamburgerMenuViewState oldState) {
+            foreach (var child in Items) {
+                var flyoutItem = child as IHamburgerMenuFlyoutItem;
+                if (flyoutItem != null && flyoutItem.IsOpen) flyoutItem.UpdateFlyoutState();
+            }
             this.RaiseEvent(new HamburgerMenuViewStateChangedEventArgs(this, oldState, ViewState, ActualIsMenuVisible));
         }
         #endregion Events

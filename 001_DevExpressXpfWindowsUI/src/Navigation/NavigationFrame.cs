@@ -75,11 +75,12 @@ namespace DevExpress.Xpf.WindowsUI.Navigation {
         public bool CanGoBack { get { return backStack.Count > 0; } }
         public bool CanGoForward { get { return forwardStack.Count > 0; } }
         /// <summary>
-        /// Keeps the current page and forgets every page before and after it.
+        /// Forgets every page, the current one too, so the next navigation leaves no page to go back to.
         /// </summary>
         public void ClearNavigationHistory() {
             backStack.Clear();
             forwardStack.Clear();
+            Current = null;
         }
         internal void Add(JournalEntry entry, bool saveToJournal) {
             if(Current != null && saveToJournal)

@@ -194,6 +194,8 @@ namespace DevExpress.Xpf.Editors.Flyout {
             var layer = AdornerLayer.GetAdornerLayer(PlacementTarget);
             if(layer == null)
                 return false;
+            if(adorner != null)
+                HideHost();
             adorner = new FlyoutAdorner(PlacementTarget, RenderGrid);
             layer.Add(adorner);
             return true;
