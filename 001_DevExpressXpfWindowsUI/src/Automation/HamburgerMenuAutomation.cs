@@ -246,9 +246,9 @@ namespace DevExpress.Xpf.WindowsUI.Automation {
 		}
 		protected override void FillChildrenOverride() {
 			AddAutomationChild(Owner.Button);
-			// Preview items are exposed only when the pane is wide enough to show them. Menu is
-			// read without a null check here.
-			if (!Menu.IsCompact) {
+			// Preview items are exposed only when the pane is wide enough to show them. Without a
+			// menu the pane is treated as not compact.
+			if (Menu == null || !Menu.IsCompact) {
 				foreach (var item in Owner.PreviewItems)
 					AddAutomationChild(item);
 			}
@@ -299,9 +299,10 @@ namespace DevExpress.Xpf.WindowsUI.Automation {
 				AddAutomationChild(Owner.BackButton);
 			var items = Owner.ItemsSource as System.Collections.IEnumerable;
 			UIElement elem;
-			// ItemsSource is cast with as, so a source that is not an IEnumerable makes this loop
-			// throw. Items wrapping a visual expose that visual, others are used directly if they
+			// ItemsSource is cast with as, so a source that is not an IEnumerable adds no items.
+			// Items wrapping a visual expose that visual, others are used directly if they
 			// are elements.
+			if (items != null)
 			foreach (var item in items) {
 				elem = item.With(x => x as IVisualItem).With(x => x.Visual) ?? item as UIElement;
 				AddAutomationChild(elem);
