@@ -29,13 +29,12 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
         /// separator and only supplies its height.
         /// </summary>
         protected override Size OnMeasureCore(IEnumerable<HamburgerItemMeasureInfo> items) {
-            double desiredHeight = 0d;
             double itemHeight;
             foreach(var item in items) {
                 if(IsItemVisible(item)) {
                     if(!item.IsSpecialItem) {
                         NeedSeparator = true;
-                        desiredHeight += itemHeight = CoerceItemHeight(item, item.DesiredSize.Height);
+                        itemHeight = CoerceItemHeight(item, item.DesiredSize.Height);
                         LeftItemsCount += item.Placement == HamburgerMenuBottomBarItemPlacement.TopLeft ? 1 : 0;
                         ItemsCount++;
                         MaxItemWidth = Math.Max(item.DesiredSize.Width, MaxItemWidth);
@@ -55,7 +54,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
                     MaxItemWidth = CompactItemWidth;
                 }
                 DesiredWidth = MaxItemWidth;
-                DesiredHeight = desiredHeight;
+                DesiredHeight = ItemsCount * MaxItemHeight;
             }
             else {
                 MaxItemWidth = Math.Max(CompactItemWidth, MaxItemWidth);
