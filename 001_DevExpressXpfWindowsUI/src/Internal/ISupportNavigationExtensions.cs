@@ -28,7 +28,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
 			if(self == null || navigationPoint.IsEmpty()) return false;
 			// Either the same type or the same name will do; the parameter check is skipped when
 			// useParamterForSync is false.
-			return (self.NavigationTargetType == navigationPoint.TargetType || self.GetNavigationTargetName() == navigationPoint.TargetTypeName) && (!useParamterForSync || navigationPoint.IsParameterMatch(self.NavigationTargetParameter));
+			return ((self.NavigationTargetType != null && self.NavigationTargetType == navigationPoint.TargetType) || self.GetNavigationTargetName() == navigationPoint.TargetTypeName) && (!useParamterForSync || navigationPoint.IsParameterMatch(self.NavigationTargetParameter));
 		}
 		public static bool IsSameNavigationPoint(this IHamburgerMenuNavigationItem self, NavigationPoint navigationPoint, bool useParamterForSync) {
 			// Items that do not sync with the active page never match.
