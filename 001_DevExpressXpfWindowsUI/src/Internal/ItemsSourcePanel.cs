@@ -18,6 +18,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
         }
         public bool FocusSelectedItemOrDefault(bool focusDefaultIfSelectedNotFound) {
             // The first selected item wins; the first item is used only when the caller allows it.
+            if(ItemsCore == null) return false;
             var item = ItemsCore.FirstOrDefault(x => IsSelected(x)) ??
                 ( focusDefaultIfSelectedNotFound ? ItemsCore.FirstOrDefault() : null);
             bool result = item != null && item.Visual != null;
