@@ -254,7 +254,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
             // While a storyboard runs it may be driving the actual width, so writing it here would
             // fight the animation; the value is synced when CurrentAnimation becomes null.
             if(CurrentAnimation != null) return;
-            SetCurrentValue(ActualOpenPaneWidthProperty, OpenPaneWidth);
+            SetCurrentValue(ActualOpenPaneWidthProperty, TemplateSettings.OpenPaneWidth);
         }
 
         void EnsurePaneClip() {
