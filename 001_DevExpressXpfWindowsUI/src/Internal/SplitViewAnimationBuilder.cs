@@ -72,13 +72,14 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
                         CreateDescreteObjectKeyFrame(0d, target.TemplateSettings.OpenPaneWidthMinusCompactWidth), CreateOpenKeyFrame(openDuration, 0d)));
             }
             // The close has no starting frame, so it animates from whatever the current values are
-            // to zero.
+            // to the off-screen positions of the side the pane opened from.
             if((fromState == SplitViewState.OpenOverlayLeft || fromState == SplitViewState.OpenOverlayRight) && toState == SplitViewState.Closed) {
+                bool isLeft = fromState == SplitViewState.OpenOverlayLeft;
                 return CreateStoryboard(
                     CreateDoubleKeyFrameAnimation(PaneTransformName, OffsetProperty,
-                        CreateCloseKeyFrame(closeDuration, 0d)),
+                        CreateCloseKeyFrame(closeDuration, isLeft ? target.TemplateSettings.NegativeOpenPaneWidth : target.TemplateSettings.OpenPaneWidth)),
                     CreateDoubleKeyFrameAnimation(PaneClipTransformName, OffsetProperty,
-                        CreateCloseKeyFrame(closeDuration, 0d)));
+                        CreateCloseKeyFrame(closeDuration, isLeft ? target.TemplateSettings.OpenPaneWidth : target.TemplateSettings.NegativeOpenPaneWidth)));
             }
             // The clip first snaps to zero and then closes to minus (open width minus compact
             // width). For open 300 and compact 48 that is 0 to -252.
