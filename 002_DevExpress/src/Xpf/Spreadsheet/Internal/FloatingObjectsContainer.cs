@@ -804,9 +804,9 @@ namespace DevExpress.Xpf.Spreadsheet.Internal {
 				if (!shapeStyle.FontColor.IsEmpty && shapeStyle.FontReferenceIdx != DevExpress.Export.Xl.XlFontSchemeStyles.None)
 					fontColor = shapeStyle.FontColor.FinalColor.ToWpfColor();
 				// An automatic fill takes the style's font colour. That colour is set only when
-				// the style has a font colour and a font reference.
+				// the style has a font colour and a font reference, and black is used otherwise.
 				if (fill.FillType == DrawingFillType.Automatic) {
-					SolidColorBrush brush = new SolidColorBrush(fontColor.Value);
+					SolidColorBrush brush = new SolidColorBrush(fontColor ?? Colors.Black);
 					brush.Freeze();
 					return brush;
 				}
