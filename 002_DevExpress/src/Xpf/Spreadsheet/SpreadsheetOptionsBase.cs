@@ -82,9 +82,10 @@ namespace DevExpress.Xpf.Spreadsheet {
 				oldValue.Invalidate();
 				RemoveChild(oldValue);
 			}
-			if (newValue != null && Source != null) {
+			if (newValue != null) {
 				AddChild(newValue);
-				newValue.SetSource(getSource(Source));
+				if (Source != null)
+					newValue.SetSource(getSource(Source));
 			}
 		}
 	}
