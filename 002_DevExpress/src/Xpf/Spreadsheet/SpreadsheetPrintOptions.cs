@@ -27,8 +27,8 @@ namespace DevExpress.Xpf.Spreadsheet {
 				SetCurrentValue(PrintPlaceholdersProperty, value);
 		}
 		protected override void UpdateAllProperties() {
-			// Setting a local value triggers the change callback, which writes back to the source.
-			PrintPlaceholders = Source.PrintPlaceholders;
+			// Setting the current value triggers the change callback, which writes back to the source.
+			SetCurrentValue(PrintPlaceholdersProperty, Source.PrintPlaceholders);
 		}
 	}
 }
