@@ -47,13 +47,13 @@ public sealed class NodeList : IEnumerable<Node>, IList<Node>, ICollection<Node>
     /// <returns></returns>
     public Node GetByName(string name)
     {
-        // Only the query is lowercased, and GetName() is compared as returned with case-sensitive
-        // Equals. The first match wins, and null comes back when none matches.
+        // Both the query and GetName() are lowercased before comparing with Equals. The first
+        // match wins, and null comes back when none matches.
         name = name.ToLower();
 
         for (int i = 0; i < items.Count; i++)
         {
-            if (items[i].GetName().Equals(name))//Если имя текущего элемента совпадает с искомым
+            if (items[i].GetName().ToLower().Equals(name))//Если имя текущего элемента совпадает с искомым
             {
                 return items[i]; //то возвращаем текущий
             }
