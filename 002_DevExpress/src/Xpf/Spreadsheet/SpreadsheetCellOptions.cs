@@ -45,10 +45,10 @@ namespace DevExpress.Xpf.Spreadsheet {
 				SetCurrentValue(KeepCellAlignmentOnShowFormulasProperty, value);
 		}
 		protected override void UpdateAllProperties() {
-			// These setters fire both change callbacks, each writing its value back to the source
-			// with Changed detached.
-			AutoFitMergedCellRowHeight = Source.AutoFitMergedCellRowHeight;
-			KeepCellAlignmentOnShowFormulas = Source.KeepCellAlignmentOnShowFormulas;
+			// Setting the current values fires both change callbacks, each writing its value back
+			// to the source with Changed detached.
+			SetCurrentValue(AutoFitMergedCellRowHeightProperty, Source.AutoFitMergedCellRowHeight);
+			SetCurrentValue(KeepCellAlignmentOnShowFormulasProperty, Source.KeepCellAlignmentOnShowFormulas);
 		}
 	}
 }

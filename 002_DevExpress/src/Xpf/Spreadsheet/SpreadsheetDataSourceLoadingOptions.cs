@@ -29,7 +29,7 @@ namespace DevExpress.Xpf.Spreadsheet {
 				SetCurrentValue(CustomAssemblyBehaviorProperty, value);
 		}
 		protected override void UpdateAllProperties() {
-			CustomAssemblyBehavior = Source.CustomAssemblyBehavior;
+			SetCurrentValue(CustomAssemblyBehaviorProperty, Source.CustomAssemblyBehavior);
 		}
 	}
 }

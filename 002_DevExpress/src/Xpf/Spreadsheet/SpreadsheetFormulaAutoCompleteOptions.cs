@@ -48,10 +48,10 @@ namespace DevExpress.Xpf.Spreadsheet {
 				SetCurrentValue(SearchModeProperty, (SpreadsheetFormulaAutoCompleteSearchMode)value);
 		}
 		protected override void UpdateAllProperties() {
-			// Plain setters run the change callbacks, which write the same values back to the
-			// source with the event detached.
-			Enabled = Source.Enabled;
-			SearchMode = Source.SearchMode;
+			// Setting the current values runs the change callbacks, which write the same values
+			// back to the source with the event detached.
+			SetCurrentValue(EnabledProperty, Source.Enabled);
+			SetCurrentValue(SearchModeProperty, Source.SearchMode);
 		}
 	}
 }
