@@ -262,11 +262,11 @@ public sealed class NodeList : IEnumerable<Node>, IList<Node>, ICollection<Node>
     public static Node FindIn(NodeList list, string name)
     {
         // Depth-first, pre-order: a node is tested before its children, and the first hit is
-        // returned. Only the node name is lowercased while the query is used as given, so an empty
-        // query matches the first node.
+        // returned. Both the node name and the query are lowercased, so an empty query matches the
+        // first node.
         foreach (Node node in list)
         {
-            if (node.GetName().ToLower().Contains(name))
+            if (node.GetName().ToLower().Contains(name.ToLower()))
                 return node;
 
             if (node.HasChildren())

@@ -101,6 +101,7 @@ public class NodeListTests
         Assert.Null(list.GetByName("bridge"));
         Assert.Same(deep, list.Find("ridg"));
         Assert.Same(n[0], NodeList.FindIn(list, "verse"));
+        Assert.Same(deep, list.Find("Bridge"));
         Assert.Equal(1, list.IndexOfReference(n[1]));
         Assert.Equal(-1, list.IndexOfReference(new Node("chorus", "Chorus")));
         Assert.Equal(new[] { deep }, list.NamedDescendants("bridge").ToArray());
