@@ -10,7 +10,7 @@ public static class ExportPanelTranslator
     /// Translates the export panel's texts again. The export panel is not part of this source, so
     /// there are no texts to set here.
     /// </summary>
-    public static void a()
+    public static void Translate()
     {
     }
 

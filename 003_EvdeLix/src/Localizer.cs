@@ -26,7 +26,7 @@ public static class Localizer
     /// <summary>
     /// The text of the given id in the chosen language, or the given text when there is none.
     /// </summary>
-    public static string a(int id, string text)
+    public static string Translate(int id, string text)
     {
         string translated;
         if (GetTexts().TryGetValue(id.ToString(CultureInfo.InvariantCulture), out translated))
@@ -37,46 +37,46 @@ public static class Localizer
     /// <summary>
     /// Gives a bar item the caption of the given id, or leaves the one it has.
     /// </summary>
-    public static void a(int id, BarItem item)
+    public static void Translate(int id, BarItem item)
     {
-        item.Caption = a(id, item.Caption);
+        item.Caption = Translate(id, item.Caption);
     }
 
     /// <summary>
     /// Gives a layout item the text of the given id, or leaves the one it has.
     /// </summary>
-    public static void a(int id, BaseLayoutItem item)
+    public static void Translate(int id, BaseLayoutItem item)
     {
-        item.Text = a(id, item.Text);
+        item.Text = Translate(id, item.Text);
     }
 
     /// <summary>
     /// Gives a control, such as a picture edit, the text of the given id, or leaves the one it has.
     /// </summary>
-    public static void a(int id, Control control)
+    public static void Translate(int id, Control control)
     {
-        control.Text = a(id, control.Text);
+        control.Text = Translate(id, control.Text);
     }
 
     /// <summary>
     /// Gives the application menu the caption of the given id, or leaves the one it has.
     /// </summary>
-    public static void a(int id, ApplicationMenu menu)
+    public static void Translate(int id, ApplicationMenu menu)
     {
-        menu.Caption = a(id, menu.Caption);
+        menu.Caption = Translate(id, menu.Caption);
     }
 
     /// <summary>
     /// Fills a supertip with the texts of the given ids: the first is its title, the others its
     /// content lines. Where an id has no text, the matching given text is used.
     /// </summary>
-    public static void a(SuperToolTip superTip, int[] ids, string[] texts)
+    public static void Translate(SuperToolTip superTip, int[] ids, string[] texts)
     {
         superTip.Items.Clear();
         for (int i = 0; i < ids.Length; i++)
         {
             ToolTipItem item = i == 0 ? new ToolTipTitleItem() : new ToolTipItem();
-            item.Text = a(ids[i], texts[i]);
+            item.Text = Translate(ids[i], texts[i]);
             superTip.Items.Add(item);
         }
     }
@@ -86,7 +86,7 @@ public static class Localizer
     /// </summary>
     public static void TranslateForm(int id, Form form)
     {
-        form.Text = a(id, form.Text);
+        form.Text = Translate(id, form.Text);
     }
 
     /// <summary>

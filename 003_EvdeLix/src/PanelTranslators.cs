@@ -5,42 +5,42 @@
 /// </summary>
 public sealed class PanelTranslator
 {
-    public void a()
+    public void Translate()
     {
     }
 }
 
 public static class SlideTextTranslator
 {
-    public static void a()
+    public static void Translate()
     {
     }
 }
 
 public static class ThumbnailTranslator
 {
-    public static void a()
+    public static void Translate()
     {
     }
 }
 
 public static class ImportPanelTranslator
 {
-    public static void a()
+    public static void Translate()
     {
     }
 }
 
 public static class ProjectionPanelTranslator
 {
-    public static void a()
+    public static void Translate()
     {
     }
 }
 
 public static class BiblePanelTranslator
 {
-    public static void a()
+    public static void Translate()
     {
     }
 }

@@ -13,23 +13,23 @@ public sealed class SchedulerStringLocalizer : SchedulerLocalizer
     /// </summary>
     public static void InitializeStrings()
     {
-        weekView = Localizer.a(1018000, StringResources.a(331705407));
-        workWeekView = Localizer.a(1018001, StringResources.a(331705286));
-        fullWeekView = Localizer.a(1018002, StringResources.a(331705288));
-        dayView = Localizer.a(1018003, StringResources.a(331705311));
-        timelineView = Localizer.a(1018004, StringResources.a(331848003));
-        agendaView = Localizer.a(1018005, StringResources.a(331705325));
-        ganttView = Localizer.a(1018006, StringResources.a(331705329));
-        appointmentCaptionNew = Localizer.a(1018007, StringResources.a(331705220));
-        appointmentCaptionMeeting = Localizer.a(1018008, StringResources.a(331705228));
-        appointmentCaptionOccurrence = Localizer.a(1018009, StringResources.a(331705233));
-        appointmentCaptionPattern = Localizer.a(1018010, StringResources.a(331705253));
-        appointmentConflictsCaption = Localizer.a(1018011, StringResources.a(331705263));
-        timeRangeEmpty = Localizer.a(1018012, StringResources.a(331705277));
-        timeRangeAll = Localizer.a(1018013, StringResources.a(331705154));
-        timeRangeWorkdays = Localizer.a(1018014, StringResources.a(331705154));
-        timeRangeWeekend = Localizer.a(1018015, StringResources.a(331705175));
-        timeRangeWorkHours = Localizer.a(1018016, StringResources.a(331705179));
+        weekView = Localizer.Translate(1018000, StringResources.a(331705407));
+        workWeekView = Localizer.Translate(1018001, StringResources.a(331705286));
+        fullWeekView = Localizer.Translate(1018002, StringResources.a(331705288));
+        dayView = Localizer.Translate(1018003, StringResources.a(331705311));
+        timelineView = Localizer.Translate(1018004, StringResources.a(331848003));
+        agendaView = Localizer.Translate(1018005, StringResources.a(331705325));
+        ganttView = Localizer.Translate(1018006, StringResources.a(331705329));
+        appointmentCaptionNew = Localizer.Translate(1018007, StringResources.a(331705220));
+        appointmentCaptionMeeting = Localizer.Translate(1018008, StringResources.a(331705228));
+        appointmentCaptionOccurrence = Localizer.Translate(1018009, StringResources.a(331705233));
+        appointmentCaptionPattern = Localizer.Translate(1018010, StringResources.a(331705253));
+        appointmentConflictsCaption = Localizer.Translate(1018011, StringResources.a(331705263));
+        timeRangeEmpty = Localizer.Translate(1018012, StringResources.a(331705277));
+        timeRangeAll = Localizer.Translate(1018013, StringResources.a(331705154));
+        timeRangeWorkdays = Localizer.Translate(1018014, StringResources.a(331705154));
+        timeRangeWeekend = Localizer.Translate(1018015, StringResources.a(331705175));
+        timeRangeWorkHours = Localizer.Translate(1018016, StringResources.a(331705179));
     }
 
     /// <summary>

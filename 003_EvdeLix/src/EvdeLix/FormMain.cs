@@ -398,7 +398,7 @@ namespace EvdeLix
         private void LanguageBibleSearch()
         {
             bool reference = AppConfig.Settings.BibleSearchMode == BibleSearchMode.Reference;
-            Localizer.a(repositoryItemButtonEditBibleSearch.SuperTip, new int[] { 1005465, reference ? 1005721 : 1005259 }, new string[] { LabelBibleSearchSuperTipTitle, reference ? LabelBibleSearchSuperTipContentReference : LabelBibleSearchSuperTipContentWordOrPhrase });
+            Localizer.Translate(repositoryItemButtonEditBibleSearch.SuperTip, new int[] { 1005465, reference ? 1005721 : 1005259 }, new string[] { LabelBibleSearchSuperTipTitle, reference ? LabelBibleSearchSuperTipContentReference : LabelBibleSearchSuperTipContentWordOrPhrase });
             repositoryItemButtonEditBibleSearch.Buttons[0].ToolTip = reference ? LabelBibleSearchButtonReference : LabelBibleSearchButtonWordOrPhrase;
             repositoryItemButtonEditBibleSearch.Buttons[1].ToolTip = reference ? LabelBibleSearchDeleteTextReference : LabelBibleSearchDeleteTextWordOrPhrase;
         }
