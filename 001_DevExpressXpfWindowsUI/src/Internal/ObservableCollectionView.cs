@@ -75,7 +75,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal {
             if(source == null) return null;
             return source is IEnumerable<T> ? (IEnumerable<T>)source :
                    (source as IEnumerable).With(x => x.OfType<T>()) ??
-                   (source is T ? new[] { (T)source as T }.ToList() : null);
+                   (source is T ? new[] { (T)source }.ToList() : null);
         }
         #endregion
         #region IEnumerable<T>

@@ -89,7 +89,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal
 			// An item that is its own container is returned only if this collection holds it.
 			if (this.IsItemItsOwnContainerOverride(item))
 			{
-				TItem tItem = (TItem)((object)item);
+				TItem tItem = (TItem)item;
 				if (this.Contains(tItem))
 				{
 					result = tItem;
@@ -170,7 +170,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal
 				}
 				enumerable = new List<TItem>
 				{
-					(TItem)((object)source)
+					(TItem)source
 				};
 			}
 			return enumerable;
@@ -220,20 +220,20 @@ namespace DevExpress.Xpf.WindowsUI.Internal
 			case NotifyCollectionChangedAction.Add:
 				foreach (object obj in e.NewItems)
 				{
-					this.OnItemAdded((TItem)((object)obj));
+					this.OnItemAdded((TItem)obj);
 				}
 				return;
 			case NotifyCollectionChangedAction.Remove:
 				foreach (object obj2 in e.OldItems)
 				{
-					this.OnItemRemoved((TItem)((object)obj2));
+					this.OnItemRemoved((TItem)obj2);
 				}
 				return;
 			case NotifyCollectionChangedAction.Replace:
-				this.OnItemReplaced(e.NewStartingIndex, (TItem)((object)e.NewItems[0]), (TItem)((object)e.OldItems[0]));
+				this.OnItemReplaced(e.NewStartingIndex, (TItem)e.NewItems[0], (TItem)e.OldItems[0]);
 				return;
 			case NotifyCollectionChangedAction.Move:
-				this.OnItemMoved(e.NewStartingIndex, e.OldStartingIndex, (TItem)((object)e.NewItems[0]));
+				this.OnItemMoved(e.NewStartingIndex, e.OldStartingIndex, (TItem)e.NewItems[0]);
 				return;
 			case NotifyCollectionChangedAction.Reset:
 				this.OnCollectionReset();
@@ -414,7 +414,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal
 			}
 			if (obj is TItem)
 			{
-				TItem tItem = (TItem)((object)obj);
+				TItem tItem = (TItem)obj;
 				this.PrepareContainerForItemOverride(tItem, item);
 				this.LinkItemToContainer(tItem, item);
 				return tItem;
@@ -501,7 +501,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal
 			{
 				get
 				{
-					return (TItem)((object)this.containerRef.Target);
+					return (TItem)this.containerRef.Target;
 				}
 				set
 				{

@@ -15,7 +15,7 @@ namespace DevExpress.Xpf.WindowsUI.Internal
 		{
 			get
 			{
-				return (TOwner)((object)this.owner.Target);
+				return (TOwner)this.owner.Target;
 			}
 		}
 		public TemplatedCollectionWithOwner(TOwner owner, Func<object, TItem> defaultItemContainerGenerator) : base(defaultItemContainerGenerator)
