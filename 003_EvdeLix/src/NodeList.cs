@@ -264,9 +264,11 @@ public sealed class NodeList : IEnumerable<Node>, IList<Node>, ICollection<Node>
         // Depth-first, pre-order: a node is tested before its children, and the first hit is
         // returned. Both the node name and the query are lowercased, so an empty query matches the
         // first node.
+        name = name.ToLower();
+
         foreach (Node node in list)
         {
-            if (node.GetName().ToLower().Contains(name.ToLower()))
+            if (node.GetName().ToLower().Contains(name))
                 return node;
 
             if (node.HasChildren())
