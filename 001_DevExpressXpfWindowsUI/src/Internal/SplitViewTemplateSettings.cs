@@ -1,16 +1,5 @@
-using System;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Automation.Peers;
-using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Editors;
-using System.Windows.Data;
-using DevExpress.Xpf.Core.Native;
-using Screen = System.Windows.Forms.Screen;
-using DevExpress.Mvvm.UI;
-using DevExpress.Mvvm.UI.Interactivity;
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.Native;
 
 namespace DevExpress.Xpf.WindowsUI.Internal {
 	public sealed class SplitViewTemplateSettings : BindableBase {
