@@ -320,11 +320,11 @@ namespace DevExpress.Xpf.WindowsUI.Internal
 			{
 				object obj2 = e.OldItems[0];
 				object item2 = e.NewItems[0];
-				// The new container overwrites the slot first, and then the old data is only
-				// unlinked, because removing it from generatedItems would delete the new
-				// container.
-				this.InsertItem(e.NewStartingIndex, item2, true);
+				// The old data is unlinked while its container still holds the slot, so it can
+				// be found, and only then overwritten; removing it from generatedItems would
+				// shift the slot.
 				this.RemoveItem(obj2, false);
+				this.InsertItem(e.NewStartingIndex, item2, true);
 				return;
 			}
 			case NotifyCollectionChangedAction.Move:
